@@ -8,6 +8,20 @@ namespace Choinka
     {
         WindowsMediaPlayer wmp;
 
+        public Form2(WindowsMediaPlayer wmp)
+        {
+            InitializeComponent();
+            this.wmp = wmp;
+            wmp.PlaylistCollectionChange += Wmp_PlaylistCollectionChange;
+            odczytajListyOdtwarzania();
+        }
+
+        private void Form2_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // A closed dialog no longer follows the player's playlists.
+            wmp.PlaylistCollectionChange -= Wmp_PlaylistCollectionChange;
+        }
+
         private void odczytajListyOdtwarzania(int indeksWybranejListy = -1)
         {
             // usuwamy listy odtwarzania ...
