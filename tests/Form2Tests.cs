@@ -21,13 +21,12 @@ namespace Choinka.Tests
                 Directory.Delete(folder, true);
         }
 
-        Form2 Open(params string[] playlists)
+        void Open(params string[] playlists)
         {
             foreach (string name in playlists)
                 wmp.playlistCollection.newPlaylist(name);
             form = new Form2(wmp);
             form.Show();
-            return form;
         }
 
         T Find<T>(string name) where T : Control => (T)form.Controls[name];
