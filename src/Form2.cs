@@ -32,9 +32,9 @@ namespace Choinka
                 lbListyOdtwarzania.Items.Add(pla.Item(i).name);
 
             // Clearing the items drops the selection, so setting the index again raises
-            // SelectedIndexChanged and rebuilds the track list. The default of -1 leaves nothing
-            // selected.
-            if (indeksWybranejListy >= 0)
+            // SelectedIndexChanged and rebuilds the track list. The default of -1, or an index that
+            // the reloaded list no longer has, leaves nothing selected.
+            if (indeksWybranejListy >= 0 && indeksWybranejListy < lbListyOdtwarzania.Items.Count)
                 lbListyOdtwarzania.SelectedIndex = indeksWybranejListy;
         }
 
